@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Collections;
 using System.Web;
-using Hlp;
 
 /// <summary>
 /// The table is static, so every user of this class shares one instance.

@@ -1567,14 +1567,14 @@ namespace ValleTix
 			// 
 			this.menuItem134.Index = 9;
 			this.menuItem134.MergeOrder = 65;
-			this.menuItem134.Text = "التحريم";
+			this.menuItem134.Text = "الطلاق";
 			this.menuItem134.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem135
 			// 
 			this.menuItem135.Index = 10;
 			this.menuItem135.MergeOrder = 66;
-			this.menuItem135.Text = "الملك";
+			this.menuItem135.Text = "التحريم";
 			this.menuItem135.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem101
@@ -1598,63 +1598,63 @@ namespace ValleTix
 			// 
 			this.menuItem136.Index = 0;
 			this.menuItem136.MergeOrder = 67;
-			this.menuItem136.Text = "القلم";
+			this.menuItem136.Text = "الملك";
 			this.menuItem136.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem137
 			// 
 			this.menuItem137.Index = 1;
 			this.menuItem137.MergeOrder = 68;
-			this.menuItem137.Text = "الحاقة";
+			this.menuItem137.Text = "القلم";
 			this.menuItem137.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem138
 			// 
 			this.menuItem138.Index = 2;
 			this.menuItem138.MergeOrder = 69;
-			this.menuItem138.Text = "المعارج";
+			this.menuItem138.Text = "الحاقة";
 			this.menuItem138.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem139
 			// 
 			this.menuItem139.Index = 3;
 			this.menuItem139.MergeOrder = 70;
-			this.menuItem139.Text = "نوح";
+			this.menuItem139.Text = "المعارج";
 			this.menuItem139.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem140
 			// 
 			this.menuItem140.Index = 4;
 			this.menuItem140.MergeOrder = 71;
-			this.menuItem140.Text = "الجن";
+			this.menuItem140.Text = "نوح";
 			this.menuItem140.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem141
 			// 
 			this.menuItem141.Index = 5;
 			this.menuItem141.MergeOrder = 72;
-			this.menuItem141.Text = "المزمل";
+			this.menuItem141.Text = "الجن";
 			this.menuItem141.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem142
 			// 
 			this.menuItem142.Index = 6;
 			this.menuItem142.MergeOrder = 73;
-			this.menuItem142.Text = "المدثر";
+			this.menuItem142.Text = "المزمل";
 			this.menuItem142.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem143
 			// 
 			this.menuItem143.Index = 7;
 			this.menuItem143.MergeOrder = 74;
-			this.menuItem143.Text = "القيامة";
+			this.menuItem143.Text = "المدثر";
 			this.menuItem143.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem133
 			// 
 			this.menuItem133.Index = 8;
 			this.menuItem133.MergeOrder = 75;
-			this.menuItem133.Text = "الطلاق";
+			this.menuItem133.Text = "القيامة";
 			this.menuItem133.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem144

@@ -1,0 +1,2 @@
+// Windows Forms under Mono runs one band at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization=true)]
