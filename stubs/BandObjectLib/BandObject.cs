@@ -19,14 +19,13 @@ namespace BandObjectLib
 	[AttributeUsage(AttributeTargets.Class)]
 	public class BandObjectAttribute : Attribute
 	{
-		public string Name;
-		public BandObjectStyle Style;
 		public string HelpText;
 
+		/// <summary>
+		/// The name and style stay in the band's metadata, where the host reads them.
+		/// </summary>
 		public BandObjectAttribute(string name, BandObjectStyle style)
 		{
-			Name = name;
-			Style = style;
 		}
 	}
 
