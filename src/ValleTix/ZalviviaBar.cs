@@ -1198,7 +1198,7 @@ namespace ValleTix
 			// 
 			this.menuItem81.Index = 10;
 			this.menuItem81.MergeOrder = 22;
-			this.menuItem81.Text = "المؤمنون";
+			this.menuItem81.Text = "الحج";
 			this.menuItem81.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem95
@@ -1222,7 +1222,7 @@ namespace ValleTix
 			// 
 			this.menuItem80.Index = 0;
 			this.menuItem80.MergeOrder = 23;
-			this.menuItem80.Text = "الحج";
+			this.menuItem80.Text = "المؤمنون";
 			this.menuItem80.Click += new System.EventHandler(this.QuranMenu1_Click);
 			// 
 			// menuItem82
