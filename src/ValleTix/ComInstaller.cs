@@ -79,8 +79,10 @@ namespace ValleTix
 		private void CloseApplication(string sClassName)
 		{
 			int winHandle = FindWindow(sClassName, null);
-			// The loop runs until no window of this class is found.
-			while (winHandle!= 0 )
+			// The loop runs until no window of this class is found, for at most 50 rounds of
+			// 100 ms; a window still open after that is left to the forced end below.
+			int tries=0;
+			while (winHandle!= 0 && tries++ < 50)
 			{
 				winHandle = FindWindow(sClassName, null);
                                 if (winHandle > 0 ) 
@@ -90,14 +92,20 @@ namespace ValleTix
                   			PostMessage(winHandle, WM_NCDESTROY, 0, 0);
                        			PostMessage(winHandle, WM_QUIT, 0, 0);
 				}
+				System.Threading.Thread.Sleep(100);
 				
 			}
 			// Any iexplore process still running after the window loop is ended by force.
 			Process []allprocess=Process.GetProcessesByName("iexplore");
 			foreach (Process no in allprocess)
 			{
-				no.Kill();
-				no.CloseMainWindow();
+				// A process that has already exited, or that may not be ended, is skipped.
+				try
+				{
+					no.Kill();
+					no.CloseMainWindow();
+				}
+				catch {}
 			}
 
 
