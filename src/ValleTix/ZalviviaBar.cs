@@ -2370,7 +2370,7 @@ namespace ValleTix
 			this.query.Size = new System.Drawing.Size(100, 20);
 			this.query.TabIndex = 0;
 			this.query.Text = "";
-			this.query.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyUp);
+			this.query.KeyUp += new System.Windows.Forms.KeyEventHandler(this.query_KeyUp);
 			// 
 			// panel3
 			// 
@@ -2497,7 +2497,7 @@ namespace ValleTix
 			this.ispopup=false;
 		}
 
-		private void textBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void query_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			this.ispopup=false;		
 		}
@@ -2538,7 +2538,7 @@ namespace ValleTix
 			ispopup=false;
 		}
 
-		private void textBox1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void query_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// The text is encoded before the key check, so this runs on every key release.
 			// UrlEncode turns spaces into '+' and escapes reserved characters; for example, "a
