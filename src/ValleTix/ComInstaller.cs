@@ -31,7 +31,7 @@ namespace ValleTix
 		{
 		
 			Committing += new InstallEventHandler(ComInstaller_Committing);
-			AfterRollback +=new InstallEventHandler(ComInstaller_Committed);
+			AfterRollback +=new InstallEventHandler(ComInstaller_AfterRollback);
 			AfterInstall +=new InstallEventHandler(ComInstaller_AfterInstall);
 			BeforeInstall +=new InstallEventHandler(ComInstaller_BeforeInstall);
 
@@ -73,7 +73,7 @@ namespace ValleTix
 		public void ComInstaller_AfterInstall(object sender,InstallEventArgs e)
 		{
 		}
-		public void ComInstaller_Committed(object sender,InstallEventArgs e)
+		public void ComInstaller_AfterRollback(object sender,InstallEventArgs e)
 		{
 		}
 		private void CloseApplication(string sClassName)
@@ -115,11 +115,11 @@ namespace ValleTix
 		
 		// Any error from the dialog is swallowed, so a settings failure does not stop the install.
 		try{
-		   config id=new config();
-		   id.arabicBox1.Visible=true;
-		   id.path=path;
-		   id.ver=ver;
-		   id.ShowDialog();
+		   config dialog=new config();
+		   dialog.arabicBox1.Visible=true;
+		   dialog.path=path;
+		   dialog.ver=ver;
+		   dialog.ShowDialog();
 		  }
 		catch {}
 		}
